@@ -4,17 +4,17 @@ namespace somethingBad
 {
     class Program
     {
-        public static int result(int I, int l)
+        public static int result(int first, int second)
         {
-            if (I != l)
+            if (first != second)
             {
-                int b = I + l;
+                int b = first + second;
                 return b;
             }
 
             // Equal inputs triple the sum, so 4 and 4 give 24 while 4 and 5 give 9. Without a
             // checked context, large values wrap around instead of throwing.
-            int c = (I + l) * 3;
+            int c = (first + second) * 3;
             return c;
         }
         static void Main(string[] args)
